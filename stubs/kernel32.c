@@ -1,0 +1,52 @@
+/* Stand-in for the four kernel32.dll calls that SerialController.IOCTLLoader and
+ * VirtualCom.IOCTLLoader make (CreateFile, SetCommState, DeviceIoControl, CloseHandle),
+ * doing their work on a POSIX serial port. Mono reaches it through the dllmap in each
+ * program's App.config; the library must lie on LD_LIBRARY_PATH. */
+#include <fcntl.h>
+#include <stdint.h>
+#include <string.h>
+#include <termios.h>
+#include <unistd.h>
+
+/* The head of the Win32 DCB: its length, then the baud rate. */
+struct dcb_head { uint32_t length; uint32_t baud_rate; };
+
+static const struct { uint32_t rate; speed_t speed; } speeds[] = {
+    {1200, B1200}, {2400, B2400}, {4800, B4800}, {9600, B9600}, {19200, B19200},
+    {38400, B38400}, {57600, B57600}, {115200, B115200}, {230400, B230400},
+    {460800, B460800}, {921600, B921600},
+};
+
+/* The name comes as \\.\ and the port's path; a port that does not exist gives -1
+ * (INVALID_HANDLE_VALUE). */
+intptr_t CreateFile(const char *name, int access, int share, void *security, int mode, int options, void *template_file)
+{
+    if (strncmp(name, "\\\\.\\", 4) == 0)
+        name += 4;
+    return open(name, O_RDWR | O_NOCTTY | O_NONBLOCK);
+}
+
+/* Applies the DCB's baud rate; fails on a handle that is not a terminal or on a rate
+ * the system has no speed for. */
+int SetCommState(int handle, const struct dcb_head *dcb)
+{
+    struct termios tio;
+    if (tcgetattr(handle, &tio) != 0)
+        return 0;
+    for (size_t i = 0; i < sizeof speeds / sizeof speeds[0]; i++)
+        if (speeds[i].rate == dcb->baud_rate)
+            return cfsetspeed(&tio, speeds[i].speed) == 0 && tcsetattr(handle, TCSANOW, &tio) == 0;
+    return 0;
+}
+
+/* The loader-mode request has no driver behind it here: it succeeds on an open port. */
+int DeviceIoControl(intptr_t handle, uint32_t code, void *in, int in_size, void *out, int out_size, int64_t *returned, void *overlapped)
+{
+    *returned = 0;
+    return isatty((int)handle);
+}
+
+void CloseHandle(intptr_t handle)
+{
+    close((int)handle);
+}
