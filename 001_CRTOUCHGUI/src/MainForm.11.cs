@@ -6,7 +6,6 @@ namespace CRTOUCH_GUI {
     using System.Windows.Forms;
 
     // [USBM]
-    using PortUsage.USBM;
 
     public partial class MainForm : System.Windows.Forms.Form {
         #region Initialization

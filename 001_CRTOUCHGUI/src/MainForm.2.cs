@@ -8,7 +8,6 @@ using System.Windows.Media;
 using System.Windows.Media.Media3D;
 using System.Windows.Media.Imaging;
 using System.Threading;
-using WPFControl;
 using Integration = System.Windows.Forms.Integration;
 using CRTOUCH_GUI.Properties;
 

@@ -288,7 +288,7 @@ namespace CRTOUCH_GUI
                 // answering at the current baud rate.
                 byte[] RetVal = RD_WR_REG.CheckBaudrate(comboBox_SelectPort.SelectedValue.ToString());
 
-                if (RetVal[0] == Protocol.PORT_OK)
+                if (RetVal[0] == CommunicationProtocol.PORT_OK)
                 {
                     if (RetVal[1] != 0)
                     {
@@ -298,7 +298,7 @@ namespace CRTOUCH_GUI
                         MessageBox.Show("Press the auto baudrate button and click OK to start the sinchronization process", "Error");
                         RetVal = RD_WR_REG.Device_Sync(comboBox_SelectPort.SelectedValue.ToString());
 
-                        if (RetVal[0] == Protocol.PORT_OK)
+                        if (RetVal[0] == CommunicationProtocol.PORT_OK)
                         {
                             // Both sync-failure paths restore the same UI state as the normal exit
                             // at the end of this method.
@@ -375,21 +375,21 @@ namespace CRTOUCH_GUI
 
                     // Only TIMEOUT_ELAPSED, ADDR_ERROR, SIZE_ERROR and ACK_ERR count as failures.
                     // Any other code in RetVal[1] is taken as a successful write.
-                    if (RetVal[0] == Protocol.PORT_OK)
+                    if (RetVal[0] == CommunicationProtocol.PORT_OK)
                     {
-                        if (RetVal[1] == Protocol.TIMEOUT_ELAPSED)
+                        if (RetVal[1] == CommunicationProtocol.TIMEOUT_ELAPSED)
                         {
                             MessageBox.Show("The device didn't respond", RD_WR_String_Status);
                         }
-                        else if (RetVal[1] == Protocol.ADDR_ERROR)
+                        else if (RetVal[1] == CommunicationProtocol.ADDR_ERROR)
                         {
                             MessageBox.Show("Address error, the read address does not match", RD_WR_String_Status);
                         }
-                        else if (RetVal[1] == Protocol.SIZE_ERROR)
+                        else if (RetVal[1] == CommunicationProtocol.SIZE_ERROR)
                         {
                             MessageBox.Show("Command size error", RD_WR_String_Status);
                         }
-                        else if (RetVal[1] == Protocol.ACK_ERR)
+                        else if (RetVal[1] == CommunicationProtocol.ACK_ERR)
                         {
                             MessageBox.Show("The register couldn't be modified", RD_WR_String_Status);
                         }
@@ -400,17 +400,17 @@ namespace CRTOUCH_GUI
                             // device reports instead of the values typed in. Here ACK_ERR is not
                             // treated as an error.
                             RetVal = RD_WR_REG.Read_CRICS_Registers(comboBox_SelectPort.SelectedValue.ToString(), 0);
-                            if (RetVal[0] == Protocol.PORT_OK)
+                            if (RetVal[0] == CommunicationProtocol.PORT_OK)
                             {
-                                if (RetVal[1] == Protocol.TIMEOUT_ELAPSED)
+                                if (RetVal[1] == CommunicationProtocol.TIMEOUT_ELAPSED)
                                 {
                                     MessageBox.Show("The device didn't respond", "Error");
                                 }
-                                else if (RetVal[1] == Protocol.ADDR_ERROR)
+                                else if (RetVal[1] == CommunicationProtocol.ADDR_ERROR)
                                 {
                                     MessageBox.Show("Address error, the read address does not match", "Error");
                                 }
-                                else if (RetVal[1] == Protocol.SIZE_ERROR)
+                                else if (RetVal[1] == CommunicationProtocol.SIZE_ERROR)
                                 {
                                     MessageBox.Show("Command size error", "Error");
                                 }
@@ -531,7 +531,7 @@ namespace CRTOUCH_GUI
 
             RetVal = RD_WR_REG.CheckBaudrate(comboBox_SelectPort.SelectedValue.ToString());
 
-            if (RetVal[0] == Protocol.PORT_OK)
+            if (RetVal[0] == CommunicationProtocol.PORT_OK)
             {
                 // A nonzero RetVal[1] means the baud rate must be synchronized. The user has to
                 // press the device's auto baudrate button before OK.
@@ -539,7 +539,7 @@ namespace CRTOUCH_GUI
                 {
                     MessageBox.Show("Press the auto baudrate button and click OK to start the sinchronization process", "Error");
                     RetVal = RD_WR_REG.Device_Sync(comboBox_SelectPort.SelectedValue.ToString());
-                    if (RetVal[0] == Protocol.PORT_OK)
+                    if (RetVal[0] == CommunicationProtocol.PORT_OK)
                     {
                         if (RetVal[1] != 0)
                         {
@@ -582,17 +582,17 @@ namespace CRTOUCH_GUI
 
                 // RetVal[0] is the port status and RetVal[1] is the protocol result. Any result
                 // other than the three listed errors counts as success.
-                if (RetVal[0] == Protocol.PORT_OK)
+                if (RetVal[0] == CommunicationProtocol.PORT_OK)
                 {
-                    if (RetVal[1] == Protocol.TIMEOUT_ELAPSED)
+                    if (RetVal[1] == CommunicationProtocol.TIMEOUT_ELAPSED)
                     {
                         MessageBox.Show("The device didn't respond", RD_WR_String_Status);
                     }
-                    else if (RetVal[1] == Protocol.ADDR_ERROR)
+                    else if (RetVal[1] == CommunicationProtocol.ADDR_ERROR)
                     {
                         MessageBox.Show("Address error, the read address does not match", RD_WR_String_Status);
                     }
-                    else if (RetVal[1] == Protocol.SIZE_ERROR)
+                    else if (RetVal[1] == CommunicationProtocol.SIZE_ERROR)
                     {
                         MessageBox.Show("Command size error", RD_WR_String_Status);
                     }

@@ -173,7 +173,7 @@ namespace CRTOUCH_GUI
                 byte[] Result = RD_WR_REG.CheckBaudrate(comboBox_SelectPort.SelectedValue.ToString());
                 // Result[0] reports whether the port opened. A non-zero Result[1] means the device
                 // is not answering at the current baudrate, and a manual auto-baud sync is needed.
-                if (Result[0] == Protocol.PORT_OK)
+                if (Result[0] == CommunicationProtocol.PORT_OK)
                 {
                     if (Result[1] != 0x00)
                     {
@@ -181,7 +181,7 @@ namespace CRTOUCH_GUI
                         // The user must press the device's auto baudrate button before confirming
                         // the box above, because Device_Sync runs as soon as it closes.
                         Result = RD_WR_REG.Device_Sync(comboBox_SelectPort.SelectedValue.ToString());
-                        if (Result[0] == Protocol.PORT_OK)
+                        if (Result[0] == CommunicationProtocol.PORT_OK)
                         {
                             if (Result[1] != 0x00)
                             {
@@ -239,7 +239,7 @@ namespace CRTOUCH_GUI
                     // The refresh worker is already running here, so it is cancelled if the mouse
                     // thread cannot open the port.
                     byte Result1 = MouseEmul.StartMouseThread(comboBox_SelectPort.SelectedValue.ToString());
-                    if (Result1 != Protocol.PORT_OK)
+                    if (Result1 != CommunicationProtocol.PORT_OK)
                     {
                         Thread_MouseRefresh.CancelAsync();
                         System.Windows.Forms.MessageBox.Show("Error Opening the COM Port", "Error");
@@ -621,13 +621,13 @@ namespace CRTOUCH_GUI
                 button_Read_Cal.Enabled = false;
                 button_Change_Cal.Enabled = false;
                 byte[] Result = RD_WR_REG.CheckBaudrate(comboBox_SelectPort.SelectedValue.ToString());
-                if (Result[0] == Protocol.PORT_OK)
+                if (Result[0] == CommunicationProtocol.PORT_OK)
                 {
                     if (Result[1] != 0x00)
                     {
                         System.Windows.Forms.MessageBox.Show("Press the auto baudrate button and click OK to start the sinchronization process", "Error");
                         Result = RD_WR_REG.Device_Sync(comboBox_SelectPort.SelectedValue.ToString());
-                        if (Result[0] == Protocol.PORT_OK)
+                        if (Result[0] == CommunicationProtocol.PORT_OK)
                         {
                             if (Result[1] != 0x00)
                             {
@@ -667,7 +667,7 @@ namespace CRTOUCH_GUI
                         CreateThreadOnceGesture = 1;
                     }
                     byte Result1 = Gesture.StartGestureThread(comboBox_SelectPort.SelectedValue.ToString());
-                    if (Result1 != Protocol.PORT_OK)
+                    if (Result1 != CommunicationProtocol.PORT_OK)
                     {
                         System.Windows.Forms.MessageBox.Show("Error Opening the COM Port", "Error");
                         button_StopLog.Enabled = false;
@@ -756,7 +756,7 @@ namespace CRTOUCH_GUI
             // while the user is typing.
             if (textBox_ComBaudrate.Text != "" && int.TryParse(textBox_ComBaudrate.Text, out Baudrate))
             {
-                Protocol.COM_Baudrate = Baudrate;
+                CommunicationProtocol.COM_Baudrate = Baudrate;
             }
         }
 

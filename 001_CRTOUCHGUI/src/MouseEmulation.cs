@@ -83,7 +83,7 @@ namespace CRTOUCH_GUI
             byte comStatus;
 
             comStatus = Protocol.Config_Com(COM);
-            if (comStatus == Protocol.PORT_OK)
+            if (comStatus == CommunicationProtocol.PORT_OK)
             {
                 Thread_Mouse.RunWorkerAsync();
             }
@@ -147,10 +147,10 @@ namespace CRTOUCH_GUI
                     return;
                 }
             }
-            while ((Protocol_Status != Protocol.ADDR_ERROR) && (Protocol_Status != Protocol.SIZE_ERROR) && (Protocol_Status != Protocol.TIMEOUT_ELAPSED) && (Protocol_Status != Protocol.FRAME_OK));
+            while ((Protocol_Status != CommunicationProtocol.ADDR_ERROR) && (Protocol_Status != CommunicationProtocol.SIZE_ERROR) && (Protocol_Status != CommunicationProtocol.TIMEOUT_ELAPSED) && (Protocol_Status != CommunicationProtocol.FRAME_OK));
             // Without the configuration byte the pressure decoding below cannot be chosen, so the
             // worker ends here.
-            if (Protocol_Status != Protocol.FRAME_OK)
+            if (Protocol_Status != CommunicationProtocol.FRAME_OK)
             {
                 Utility.AsyncTimer_Stop(2);
                 Protocol.Close_Com();
@@ -170,8 +170,8 @@ namespace CRTOUCH_GUI
                     return;
                 }
             }
-            while ((Protocol_Status != Protocol.ADDR_ERROR) && (Protocol_Status != Protocol.SIZE_ERROR) && (Protocol_Status != Protocol.TIMEOUT_ELAPSED) && (Protocol_Status != Protocol.FRAME_OK));
-            if (Protocol_Status != Protocol.FRAME_OK)
+            while ((Protocol_Status != CommunicationProtocol.ADDR_ERROR) && (Protocol_Status != CommunicationProtocol.SIZE_ERROR) && (Protocol_Status != CommunicationProtocol.TIMEOUT_ELAPSED) && (Protocol_Status != CommunicationProtocol.FRAME_OK));
+            if (Protocol_Status != CommunicationProtocol.FRAME_OK)
             {
                 Protocol.ClearFlags();
                 Utility.AsyncTimer_Stop(2);
@@ -193,11 +193,11 @@ namespace CRTOUCH_GUI
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.StatusError.Address, 13, ref MOUSE_DATA);
                     }
-                    while ((Protocol_Status != Protocol.ADDR_ERROR) && (Protocol_Status != Protocol.SIZE_ERROR) && (Protocol_Status != Protocol.TIMEOUT_ELAPSED) && (Thread_Mouse.CancellationPending != true) && (Protocol_Status != Protocol.FRAME_OK));
+                    while ((Protocol_Status != CommunicationProtocol.ADDR_ERROR) && (Protocol_Status != CommunicationProtocol.SIZE_ERROR) && (Protocol_Status != CommunicationProtocol.TIMEOUT_ELAPSED) && (Thread_Mouse.CancellationPending != true) && (Protocol_Status != CommunicationProtocol.FRAME_OK));
                     // A failed read skips the rest of the pass, so click, scroll and cursor logic
                     // run only on fully read data. Values from the previous pass stay in
                     // MemoryMap.
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.StatusError.Data = MOUSE_DATA[0];
                     MemoryMap.StatusReg1.Data = MOUSE_DATA[1];
@@ -219,14 +219,14 @@ namespace CRTOUCH_GUI
                     do
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.FifoStatus.Address, 7, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.FifoStatus.Data = MOUSE_DATA[0];
                     MemoryMap.FifoXCoordinate.Data = (((int)MOUSE_DATA[1]) << 8) | ((int)MOUSE_DATA[2]);
@@ -241,38 +241,39 @@ namespace CRTOUCH_GUI
                         MemoryMap.FifoPressure.Data = 0xFFFF;
                     }
 
-                    Protocol.ReadRegister((byte)MemoryMap.SlideDisplacement.Address, 13);
+                    Protocol.ReadRegister((byte)MemoryMap.SlideDisplacement.Address, 14);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.SlideDisplacement.Address, 13, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.SlideDisplacement.Address, 14, ref MOUSE_DATA);
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.SlideDisplacement.Data = MOUSE_DATA[0];
                     // The angle byte is doubled, e.g. 45 becomes 90, giving a range of 0 to 510.
                     MemoryMap.RotateAngle.Data = ((int)MOUSE_DATA[1]) * 2;
                     MemoryMap.ZoomSize.Data = MOUSE_DATA[2];
-                    MemoryMap.ElectrodeStatus.Data = MOUSE_DATA[3];
-                    MemoryMap.TouchFaults.Data = MOUSE_DATA[4];
+                    // 0x20 and 0x21 are bytes 12 and 13 of the block from 0x14.
+                    MemoryMap.ElectrodeStatus.Data = MOUSE_DATA[12];
+                    MemoryMap.TouchFaults.Data = MOUSE_DATA[13];
 
                     Protocol.ReadRegister((byte)MemoryMap.DynamicStatus.Address, 13);
                     do
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.DynamicStatus.Address, 13, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.DynamicStatus.Data = MOUSE_DATA[0];
                     MemoryMap.StaticStatus.Data = MOUSE_DATA[1];
@@ -281,14 +282,14 @@ namespace CRTOUCH_GUI
                     do
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.ElectrodesFifo.Address, (byte)MemoryMap.ElectrodesFifo.Size, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.ElectrodesFifo.Data = MOUSE_DATA[0];
                 }
@@ -298,14 +299,14 @@ namespace CRTOUCH_GUI
                     do
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.StatusReg1.Address, 13, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.StatusReg1.Data = MOUSE_DATA[0];
                     MemoryMap.StatusReg2.Data = MOUSE_DATA[1];
@@ -316,14 +317,14 @@ namespace CRTOUCH_GUI
                     do
                     {
                         Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.ElectrodeStatus.Address, 13, ref MOUSE_DATA);
-                        if ((Protocol_Status == Protocol.ADDR_ERROR) || (Protocol_Status == Protocol.SIZE_ERROR) || (Protocol_Status == Protocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
+                        if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
                             break;
                         }
                     }
-                    while (Protocol_Status != Protocol.FRAME_OK);
-                    if (Protocol_Status != Protocol.FRAME_OK)
+                    while (Protocol_Status != CommunicationProtocol.FRAME_OK);
+                    if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.ElectrodeStatus.Data = MOUSE_DATA[0];
                 }
