@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace Tests
 {
     /// <summary>
     /// A stand-in device from stubs/ on the far end of a socat pseudo-terminal pair whose near end
-    /// is linked as /dev/ttyUSB&lt;N&gt;, so the programs list it. Dispose stops both.
+    /// is linked as /dev/ttyUSB&lt;N&gt;, so the programs list it; with no program, nothing answers.
+    /// Dispose stops both.
     /// </summary>
     sealed class StandIn : IDisposable
     {
@@ -30,6 +32,8 @@ namespace Tests
             socat = Process.Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + farEnd);
             for (int wait = 0; !(File.Exists(Port) && File.Exists(farEnd)) && wait < 50; wait++)
                 Thread.Sleep(100);
+            if (program == null)
+                return;
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program + ".exe") + "\" " + farEnd + " " + arguments)
             {
                 UseShellExecute = false,
@@ -43,7 +47,7 @@ namespace Tests
 
         public void Dispose()
         {
-            foreach (Process process in new[] { device, socat })
+            foreach (Process process in new[] { device, socat }.Where(process => process != null))
             {
                 process.Kill();
                 process.WaitForExit();

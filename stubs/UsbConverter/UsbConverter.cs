@@ -2,12 +2,13 @@
 // It answers FormUSB's frames on the far end of a pseudo-terminal pair, from FrameBuilder's
 // layout: [command][frame][length or status][payload]. Success is [command][frame][0x00], an
 // error [command][frame][0x01][code]. Each frame received and answered is printed as hex.
-// Usage: mono UsbConverter.exe PATH-OF-THE-FAR-END
+// Usage: mono UsbConverter.exe PORT
 // Start values: password 0000000000000000, vendor ID 1234, product ID 5678, UART timeout 10,
 // strings "Stand-in maker", "Stand-in converter", "0001", maximum current 100 mA.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Text;
 
@@ -31,17 +32,17 @@ namespace Stubs
         static void Main(string[] args)
         {
             UsbConverter converter = new UsbConverter();
-            // Apart, as a stream that reads and writes a terminal sends back what it has read.
-            using (FileStream input = new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1))
-            using (FileStream output = new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
+            // SerialController opens its port at 9600 baud.
+            using (SerialPort serial = new SerialPort(args[0], 9600))
             {
+                serial.Open();
+                Stream port = serial.BaseStream;
                 byte[] head;
-                while ((head = ReadExactly(input, 3)) != null)
+                while ((head = ReadExactly(port, 3)) != null)
                 {
-                    byte[] payload = ReadExactly(input, head[2]);
+                    byte[] payload = ReadExactly(port, head[2]);
                     byte[] reply = converter.Answer(head[0], head[1], payload);
-                    output.Write(reply, 0, reply.Length);
-                    output.Flush();
+                    port.Write(reply, 0, reply.Length);
                     Console.WriteLine(Hex(head.Concat(payload)) + " -> " + Hex(reply));
                 }
             }
