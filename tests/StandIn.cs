@@ -42,7 +42,10 @@ namespace Tests
             device = Process.Start(start);
             device.OutputDataReceived += (sender, e) => { if (e.Data != null) lock (Output) Output.Add(e.Data); };
             device.BeginOutputReadLine();
-            Thread.Sleep(500);
+            for (int wait = 0; Output.Count == 0 && wait < 100; wait++)
+                Thread.Sleep(100);
+            lock (Output)
+                Output.Clear();
         }
 
         public void Dispose()

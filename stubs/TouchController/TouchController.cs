@@ -1,7 +1,8 @@
 // Stand-in for the touch controller that 001_CRTOUCHGUI configures: no hardware is here. It holds
 // the register map 0x00 to 0x70 with MemoryMap's addresses and sizes (read from MemoryMap itself)
 // and answers on the far end of a pseudo-terminal pair in the frame format documented at the top
-// of CommunicationProtocol. Each frame received and answered is printed as hex.
+// of CommunicationProtocol. Once its port is open it says so, then prints each frame received
+// and answered as hex.
 // Usage: mono TouchController.exe PORT BAUDRATE
 // A pseudo-terminal has no line rate to measure: the controller keeps the rate it is started with
 // in UartBaudrate (0x10 to 0x12) and reports it when synchronised.
@@ -47,6 +48,7 @@ namespace Stubs
             using (SerialPort serial = new SerialPort(args[0], baudrate))
             {
                 serial.Open();
+                Console.WriteLine("Listening on " + args[0]);
                 Stream port = serial.BaseStream;
                 List<byte> frame = new List<byte>();
                 int value;

@@ -1,7 +1,8 @@
 // Stand-in for the USB-serial converter that 002_USBApplication configures: no hardware is here.
 // It answers FormUSB's frames on the far end of a pseudo-terminal pair, from FrameBuilder's
 // layout: [command][frame][length or status][payload]. Success is [command][frame][0x00], an
-// error [command][frame][0x01][code]. Each frame received and answered is printed as hex.
+// error [command][frame][0x01][code]. Once its port is open it says so, then prints each frame
+// received and answered as hex.
 // Usage: mono UsbConverter.exe PORT
 // Start values: password 0000000000000000, vendor ID 1234, product ID 5678, UART timeout 10,
 // strings "Stand-in maker", "Stand-in converter", "0001", maximum current 100 mA.
@@ -36,6 +37,7 @@ namespace Stubs
             using (SerialPort serial = new SerialPort(args[0], 9600))
             {
                 serial.Open();
+                Console.WriteLine("Listening on " + args[0]);
                 Stream port = serial.BaseStream;
                 byte[] head;
                 while ((head = ReadExactly(port, 3)) != null)
