@@ -1,7 +1,7 @@
-/* Stand-in for the four kernel32.dll calls that SerialController.IOCTLLoader and
- * VirtualCom.IOCTLLoader make (CreateFile, SetCommState, DeviceIoControl, CloseHandle),
- * doing their work on a POSIX serial port. Mono reaches it through the dllmap in each
- * program's App.config; the library must lie on LD_LIBRARY_PATH. */
+/* Stand-in for the four kernel32.dll calls that SerialController.IOCTLLoader makes
+ * (CreateFile, SetCommState, DeviceIoControl, CloseHandle), doing their work on a POSIX
+ * serial port. Mono reaches it through the dllmap in 002_USBApplication's App.config; the
+ * library must lie on LD_LIBRARY_PATH. */
 #include <fcntl.h>
 #include <stdint.h>
 #include <string.h>

@@ -93,7 +93,7 @@ namespace Tests
         public void ChangeWritesEveryFieldAndReadReturnsThem()
         {
             string[] boxes = { "textBox_NewPassword", "textBox_idVendor", "textBox_idProduct", "textBox_UARTTimeout", "textBox_manufacturerString", "textBox_productString", "textBox_serialString", "textBox_CurrenConsumption" };
-            string[] values = { "0123456789ABCDEF", "ABCD", "0042", "200", "A manufacturer name of many frames, 45 chars", "Converter", "SN-0123456789abcdef", "250" };
+            string[] values = { "0123456789ABCDEF", "ABCD", "0042", "200", "A manufacturer name of many frames, 44 chars", "Converter", "SN-0123456789abcdef", "250" };
             using (StandIn converter = new StandIn("UsbConverter"))
             using (FormUSB form = OpenOn(converter))
             {
