@@ -90,6 +90,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ReadChecksThePowerModeBeforeFillingTheConsumption()
+        {
+            using (StandIn converter = new StandIn("UsbConverter"))
+            using (FormUSB form = OpenOn(converter))
+            {
+                Field<RadioButton>(form, "radio_SelfPower").Checked = true;
+                Type(form, "textBox_CurrentPassword", StartPassword);
+                Assert.Null(Click(form, "readButton"));
+                Assert.True(Field<RadioButton>(form, "radioButton_BusPower").Checked);
+                Assert.Equal("100", Text(form, "textBox_CurrenConsumption"));
+                Assert.True(Field<TextBox>(form, "textBox_CurrenConsumption").Enabled);
+                Assert.Equal("", Field<ErrorProvider>(form, "newError").GetError(Field<TextBox>(form, "textBox_CurrenConsumption")));
+            }
+        }
+
+        [Fact]
         public void ChangeWritesEveryFieldAndReadReturnsThem()
         {
             string[] boxes = { "textBox_NewPassword", "textBox_idVendor", "textBox_idProduct", "textBox_UARTTimeout", "textBox_manufacturerString", "textBox_productString", "textBox_serialString", "textBox_CurrenConsumption" };

@@ -658,14 +658,17 @@ namespace USB_Application
             textBox_productString.Text = StrProduct;
             textBox_serialString.Text = StrSerial;
             textBox_manufacturerString.Text = StrManufacturer;
-            textBox_CurrenConsumption.Text = NumConsumption;
             
             // A stored consumption of 0 means self-powered. int.Parse throws if the device
-            // returned non-numeric text.
-            if( int.Parse(NumConsumption) == 0 )
-                radio_SelfPower.Select();
+            // returned non-numeric text. Checking the other radio runs radio_SelfPower_CheckedChanged,
+            // which rewrites the box, NumConsumption and the warning, so the box is filled after it.
+            string consumption = NumConsumption;
+            if( int.Parse(consumption) == 0 )
+                radio_SelfPower.Checked = true;
             else
-                radioButton_BusPower.Select();
+                radioButton_BusPower.Checked = true;
+            textBox_CurrenConsumption.Text = consumption;
+            newError.SetError(textBox_CurrenConsumption, "");
 
 
         }
