@@ -152,6 +152,22 @@ namespace Tests
                 Assert.Empty(converter.Output);
             }
         }
+
+        [Fact]
+        public void ReadAndChangeWithNoPortListedSayThereIsNoPortToOpen()
+        {
+            using (FormUSB form = new FormUSB())
+            {
+                form.Show();
+                Field<ComboBox>(form, "comboBox_Device").DataSource = new string[0];
+                Type(form, "textBox_CurrentPassword", StartPassword);
+                foreach (string button in new[] { "readButton", "button_Change" })
+                {
+                    Assert.Equal("Error Opening the COM Port", Click(form, button));
+                    Assert.True(Field<Button>(form, button).Enabled);
+                }
+            }
+        }
     }
 
     public class FrameBuilderTests
@@ -170,6 +186,35 @@ namespace Tests
             Assert.Empty(builder.prepareRead(last));
 
             Assert.Equal(new[] { "15A2", "0300", "5", "Ab", "C", "", "500" }, builder.decodeRead(builder.hexStringToByteArray(joined)));
+        }
+
+        [Fact]
+        public void DecodeReadOfAnErrorReplyGivesNoFields()
+        {
+            FrameBuilder builder = new FrameBuilder();
+            byte[] reply = { 0x03, 0x00, 0x01, 0x20 };
+            string joined = "";
+            builder.bufferedRead(ref joined, builder.byteArrayToHexStrig(reply));
+            Assert.Empty(builder.prepareRead(reply));
+            Assert.Empty(builder.decodeRead(builder.hexStringToByteArray(joined)));
+        }
+
+        [Fact]
+        public void StringFramesFitTheEndpointAndCarryTheWholeText()
+        {
+            FrameBuilder builder = new FrameBuilder();
+            string text = "Forty-three characters take four frames: 43";
+            foreach (Func<string, int, int, byte[]> prepare in new Func<string, int, int, byte[]>[] { builder.prepareChangeManufacturerString, builder.prepareChangeProductString, builder.prepareChangeSerialNumberString })
+            {
+                string sent = "";
+                byte[] frame;
+                for (int index = 0; (frame = prepare(text, index, 32)).Length > 0; index++)
+                {
+                    Assert.True(frame.Length <= 32);
+                    sent += new string(frame.Skip(3).Where((b, i) => i % 2 == 0).Select(b => (char)b).ToArray());
+                }
+                Assert.Equal(text, sent);
+            }
         }
 
         [Theory]

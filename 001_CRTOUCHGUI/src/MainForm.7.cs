@@ -18,13 +18,13 @@ namespace CRTOUCH_GUI
                 toolTip.SetToolTip(textBox_CapResolution, MemoryMap.TSSCapacitiveResolution.InfoBits);
         }
         /// <summary>
-        /// Queues a write of group 1 on Thread_ChangeButton. The Enabled check matters because the
-        /// worker's handler disables every button until it finishes, and RunWorkerAsync throws
-        /// InvalidOperationException if the worker is still busy.
+        /// Queues a write of group 1 on Thread_ChangeButton. The Enabled and IsBusy checks matter
+        /// because the worker's handler disables every button only once it runs, and
+        /// RunWorkerAsync throws InvalidOperationException if the worker is still busy.
         /// </summary>
         private void button_Change_Touch_Click(object sender, EventArgs e)
         {
-            if (button_Change_Touch.Enabled)
+            if (button_Change_Touch.Enabled && !Thread_ChangeButton.IsBusy)
             {
                 // A 1 in Trigger Event bit 6 starts calibration on the device once the register is
                 // written. The visible stop button then marks a calibration in progress until
@@ -47,7 +47,7 @@ namespace CRTOUCH_GUI
         
         private void button_Change_TSS_Click(object sender, EventArgs e)
         {
-            if (button_Change_TSS.Enabled)
+            if (button_Change_TSS.Enabled && !Thread_ChangeButton.IsBusy)
             {
                 ChangeButtonParameter = 2;
                 Thread_ChangeButton.RunWorkerAsync();
@@ -56,7 +56,7 @@ namespace CRTOUCH_GUI
 
         private void button_Change_Cal_Click(object sender, EventArgs e)
         {
-            if (button_Change_Cal.Enabled)
+            if (button_Change_Cal.Enabled && !Thread_ChangeButton.IsBusy)
             {
                 ChangeButtonParameter = 3;
                 Thread_ChangeButton.RunWorkerAsync();
@@ -351,11 +351,14 @@ namespace CRTOUCH_GUI
                     Thread_MessagesRefresh.WorkerSupportsCancellation = true;
                     // Both refresh workers run alongside the blocking write and are cancelled once
                     // it returns.
+                    // The handlers are removed before they are added, so each start runs them once.
+                    Thread_MessagesRefresh.DoWork -= new System.ComponentModel.DoWorkEventHandler(Refresh_RD_WR_Status);
                     Thread_MessagesRefresh.DoWork += new System.ComponentModel.DoWorkEventHandler(Refresh_RD_WR_Status);
                     Thread_MessagesRefresh.RunWorkerAsync();
 
                     Thread_ScreenRefresh.WorkerReportsProgress = false;
                     Thread_ScreenRefresh.WorkerSupportsCancellation = true;
+                    Thread_ScreenRefresh.DoWork -= new System.ComponentModel.DoWorkEventHandler(Refresh_ScreenLayout);
                     Thread_ScreenRefresh.DoWork += new System.ComponentModel.DoWorkEventHandler(Refresh_ScreenLayout);
                     Thread_ScreenRefresh.RunWorkerAsync();
 

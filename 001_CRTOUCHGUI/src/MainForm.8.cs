@@ -51,11 +51,13 @@ namespace CRTOUCH_GUI
         { 
             // MessageBox.Show blocks this loop until the box is dismissed, so status labels stop
             // updating meanwhile. Only the latest string posted by MessageBoxStatus is kept, and
-            // it is cleared after it is shown so each message appears once.
+            // it is cleared before it is shown so each message appears once and one posted while
+            // the box is open is shown next.
             if (MsgErrorString != "")
             {
-                System.Windows.Forms.MessageBox.Show(MsgErrorString, "Error");
+                string message = MsgErrorString;
                 MsgErrorString = "";
+                System.Windows.Forms.MessageBox.Show(message, "Error");
             }
         }
         public static void MessageBoxStatus(string StatusString)
@@ -219,6 +221,7 @@ namespace CRTOUCH_GUI
                     }
                     else
                     {
+                        // The refresh worker is still ending after Disable: nothing is started.
                         button_Read_Touch.Enabled = true;
                         button_Change_Touch.Enabled = true;
                         button_Read_TSS.Enabled = true;
@@ -228,6 +231,7 @@ namespace CRTOUCH_GUI
                         button_StartLog.Enabled = true;
                         button_Enable.Enabled = true;
                         button_Disable.Enabled = false;
+                        return;
                     }
                     // MouseEmul.CreateThreadOnce must run only once per program run. Later Enable
                     // presses reuse the thread and only restart it.
@@ -731,17 +735,20 @@ namespace CRTOUCH_GUI
             // extracted only on the first open.
             if (!File.Exists(path))
             {
-                Stream file = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write);
-                // The resource is copied in 32 KB chunks until Read returns 0.
-                byte[] buffer = new byte[32 * 1024];
-                int read;
-
-                while ((read = _imageStream.Read(buffer, 0, buffer.Length)) > 0)
+                using (Stream file = new FileStream(path, FileMode.OpenOrCreate, FileAccess.Write))
                 {
-                    file.Write(buffer, 0, read);
+                    // The resource is copied in 32 KB chunks until Read returns 0.
+                    byte[] buffer = new byte[32 * 1024];
+                    int read;
+
+                    while ((read = _imageStream.Read(buffer, 0, buffer.Length)) > 0)
+                    {
+                        file.Write(buffer, 0, read);
+                    }
+                    file.Close();
                 }
-                file.Close();
             }
+            _imageStream.Close();
             // The PDF is opened with the default handler for its file type.
             new Process { StartInfo = { FileName = path } }.Start();
         }

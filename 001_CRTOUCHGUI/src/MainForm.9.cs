@@ -140,8 +140,8 @@ namespace CRTOUCH_GUI
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            // Nothing happens while the change button is disabled.
-            if (button_Change_Touch.Enabled == true)
+            // Nothing happens while the change button is disabled or its worker is still busy.
+            if (button_Change_Touch.Enabled == true && !Thread_ChangeButton.IsBusy)
             {
                 // The parameter and all text boxes are set before RunWorkerAsync, so they already
                 // hold these values when the worker starts.
@@ -168,8 +168,8 @@ namespace CRTOUCH_GUI
                 // The stop button is shown before the worker starts so the user can cancel from
                 // the first moment; it starts hidden at load.
                 button_stop_calibration.Visible = true;
-                // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so
-                // this must not be reached while a previous run is active.
+                // RunWorkerAsync throws InvalidOperationException if the worker is still busy, which
+                // the check above rules out.
                 Thread_ChangeButton.RunWorkerAsync();
             }
         }

@@ -413,19 +413,22 @@ namespace CRTOUCH_GUI
 
 
                 }
-                // A complete right click is sent on every poll while electrode bit 1 stays set.
-                // ActionMake bit 1 only feeds the display.
+                // A complete right click is sent once per press; ActionMake bit 1 records that
+                // electrode bit 1 is held, so later polls do not repeat it, and feeds the display.
                 if ((MemoryMap.ElectrodeStatus.Data & (1 << 1)) != 0)
                 {
-                    Point ui9;
-                    ui9 = Cursor.Position;
-                    X_CrTouchCoordinate = ui9.X;
-                    Point ua0;
-                    ua0 = Cursor.Position;
-                    Y_CrTouchCoordinate = ua0.Y;
-                    mouse_event(MOUSEEVENTF_RIGHTDOWN, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
-                    mouse_event(MOUSEEVENTF_RIGHTUP, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
-                    ActionMake = ActionMake | (1 << 1);
+                    if ((ActionMake & (1 << 1)) == 0)
+                    {
+                        Point ui9;
+                        ui9 = Cursor.Position;
+                        X_CrTouchCoordinate = ui9.X;
+                        Point ua0;
+                        ua0 = Cursor.Position;
+                        Y_CrTouchCoordinate = ua0.Y;
+                        mouse_event(MOUSEEVENTF_RIGHTDOWN, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
+                        mouse_event(MOUSEEVENTF_RIGHTUP, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
+                        ActionMake = ActionMake | (1 << 1);
+                    }
                 }
                 else
                 {
@@ -578,8 +581,8 @@ namespace CRTOUCH_GUI
                                 // Tap tolerance is the resolution divided by 205 with integer
                                 // division. For example 1024/205 = 4 counts, so the lift point
                                 // must lie within ±4 of the touch-down point. The X window is
-                                // taken from VertResolution and the Y window from HorResolution.
-                                if ((relative_xcoordinate >= MemoryMap.XCoordinate.Data - (MemoryMap.VertResolution.Data / 205)) && (relative_xcoordinate <= MemoryMap.XCoordinate.Data + (MemoryMap.VertResolution.Data / 205)) && (relative_ycoordinate >= MemoryMap.YCoordinate.Data - (MemoryMap.HorResolution.Data / 205)) && (relative_ycoordinate <= MemoryMap.YCoordinate.Data + (MemoryMap.HorResolution.Data / 205)))
+                                // taken from HorResolution and the Y window from VertResolution.
+                                if ((relative_xcoordinate >= MemoryMap.XCoordinate.Data - (MemoryMap.HorResolution.Data / 205)) && (relative_xcoordinate <= MemoryMap.XCoordinate.Data + (MemoryMap.HorResolution.Data / 205)) && (relative_ycoordinate >= MemoryMap.YCoordinate.Data - (MemoryMap.VertResolution.Data / 205)) && (relative_ycoordinate <= MemoryMap.YCoordinate.Data + (MemoryMap.VertResolution.Data / 205)))
                                 {
                                     if (Timer2Cnt <= 50)
                                     {

@@ -577,11 +577,12 @@ namespace CRTOUCH_GUI
                         response = Protocol.Wait8bitAnswer(MemoryMap.StatusReg1.Address, MemoryMap.StatusReg1.Size, ref data_8bit);
                         if (response == CommunicationProtocol.ADDR_ERROR || response == CommunicationProtocol.SIZE_ERROR || response == CommunicationProtocol.TIMEOUT_ELAPSED)
                         {
-                            MainForm.ReadWriteStatus("Error Reading Status Register2");
+                            MainForm.ReadWriteStatus("Error Reading Status Register1");
                             return response;
                         }
                     }
                     while (response != CommunicationProtocol.FRAME_OK);
+                    MemoryMap.StatusReg1.Data = data_8bit;
                 }
 
                 // This group holds the electrode status, sensitivities, low power and gesture

@@ -36,19 +36,20 @@ namespace CRTOUCH_GUI
             /// 14.
             /// </summary>
             BitVector32 Flags;
-            UInt32  wReserved;     // not currently used
+            UInt16  wReserved;     // not currently used
             internal UInt16 XonLim;
             internal UInt16 XoffLim;
             internal Byte ByteSize;
 
-            internal Parity Parity;
-            internal StopBits StopBits;
+            // Win32 codes, one byte each: parity 0 none, 1 odd, 2 even; stop bits 0 one, 2 two.
+            internal Byte Parity;
+            internal Byte StopBits;
             internal char XonChar;
             internal char XoffChar;
             internal char ErrorChar;
             internal char EofChar;
             internal char EvtChar;
-            UInt32 wReserved1; // not currently used
+            UInt16 wReserved1; // not currently used
 
             static readonly int fBinary;
             static readonly int fParity;
@@ -343,9 +344,12 @@ namespace CRTOUCH_GUI
                             FileOptions.None, IntPtr.Zero);
 
             Dcb lpTest = new Dcb();
+            lpTest.DCBLength = (UInt32)Marshal.SizeOf(typeof(Dcb));
+            lpTest.Binary = true;
             lpTest.BaudRate = 9600;
-            lpTest.Parity = Parity.None;
-            lpTest.StopBits = StopBits.One;
+            lpTest.ByteSize = 8;
+            lpTest.Parity = 0;      // no parity
+            lpTest.StopBits = 0;    // one stop bit
             lpTest.OutxCtsFlow = false;
             lpTest.OutxDsrFlow = false;
             lpTest.DtrControl = DtrControl.Enable;

@@ -175,9 +175,14 @@ namespace USB_Application
             // disabled for its whole length.
             if (button_Change.Enabled)
             {
-                // All nine fields must pass before anything is sent. The && stops at the first
-                // failure, and each check reloads the fields from the text boxes.
-                if (ValidationFields(1) &&
+                // With no COM port listed there is no port to open. Otherwise all nine fields must
+                // pass before anything is sent. The && stops at the first failure, and each check
+                // reloads the fields from the text boxes.
+                if (comboBox_Device.SelectedValue == null)
+                {
+                    MessageBox.Show("Error Opening the COM Port", "Error");
+                }
+                else if (ValidationFields(1) &&
                     ValidationFields(2) &&
                     ValidationFields(3) &&
                     ValidationFields(4) &&
@@ -196,8 +201,7 @@ namespace USB_Application
 
                     ClearAllWarnings();
 
-                    // SelectedValue is the port name from GetPortNames. If no port is listed, it
-                    // is null.
+                    // SelectedValue is the port name from GetPortNames.
                     SerialController usbDevice = new SerialController(comboBox_Device.SelectedValue.ToString());
 
                     Console.WriteLine("Reading!");
@@ -677,9 +681,13 @@ namespace USB_Application
         {
             if (readButton.Enabled)
             {
-                // Only the current password is needed to read. The other fields are overwritten by
-                // the reply.
-                if (ValidationFields(8))
+                // Only a listed port and the current password are needed to read. The other fields
+                // are overwritten by the reply.
+                if (comboBox_Device.SelectedValue == null)
+                {
+                    MessageBox.Show("Error Opening the COM Port", "Error");
+                }
+                else if (ValidationFields(8))
                 {
 
                     readButton.Enabled = false;

@@ -94,11 +94,12 @@ namespace USB_Application
 
         /// <summary>
         /// Returns seven fields: two 4-digit hex IDs, one decimal byte, three strings and one
-        /// 16-bit number. Any other command or a nonzero frame byte gives an empty array.
+        /// 16-bit number. Any other command, a nonzero frame byte or a buffer too short for the
+        /// fixed fields, such as an error reply [0x03][frame][0x01][code], gives an empty array.
         /// </summary>
         public string[] decodeRead(byte[] buffer)
         {
-            if (buffer.Length > 3 && buffer[0] == 0x03 && buffer[1] == 0x00)
+            if (buffer.Length > 8 && buffer[0] == 0x03 && buffer[1] == 0x00)
             {
                 int size = buffer[3];
                 string[] result = new string[7];
@@ -279,10 +280,10 @@ namespace USB_Application
             // frameSize is 61 and a frame holds 30 characters.
             int frameSize = endpointSize - 3;
             int size = manufacturer.Length * 2;
-            // This is the index of the last frame. For a 70-character string, size is 140 and 140
-            // / 61 = 2, so frames 0 and 1 carry 30 characters each and frame 2 carries the
-            // remaining 10 from character 60.
-            int bufferedSize = size / frameSize;
+            // This is the index of the last frame, counted in the frameSize / 2 characters a frame
+            // holds. For a 70-character string, size is 140 and 139 / 60 = 2, so frames 0 and 1
+            // carry 30 characters each and frame 2 carries the remaining 10 from character 60.
+            int bufferedSize = (size - 1) / ((frameSize / 2) * 2);
             byte[] arr = new byte[0];
 
             // A frame index past the last one returns an empty array, so the caller can stop
@@ -329,7 +330,7 @@ namespace USB_Application
             // Same framing as the manufacturer string, with command 0x07.
             int frameSize = endpointSize - 3;
             int size = product.Length * 2;
-            int bufferedSize = size / frameSize;
+            int bufferedSize = (size - 1) / ((frameSize / 2) * 2);
             byte[] arr = new byte[0];
 
             if (frame <= bufferedSize)
@@ -369,7 +370,7 @@ namespace USB_Application
             // Same framing as the manufacturer string, with command 0x08.
             int frameSize = endpointSize - 3;
             int size = serialNumber.Length * 2;
-            int bufferedSize = size / frameSize;
+            int bufferedSize = (size - 1) / ((frameSize / 2) * 2);
             byte[] arr = new byte[0];
 
             if (frame <= bufferedSize)

@@ -39,7 +39,7 @@ namespace USB_Application
 
         /// <summary>
         /// Managed copy of the Win32 DCB handed to SetCommState. Field order and field sizes decide
-        /// the marshalled layout, so fields must not be reordered or retyped.
+        /// the marshalled layout, so fields keep the Win32 order and sizes (WORD, BYTE).
         /// </summary>
         internal struct Dcb
         {
@@ -50,18 +50,19 @@ namespace USB_Application
             /// constructor index into it.
             /// </summary>
             private System.Collections.Specialized.BitVector32 Flags;
-            private uint wReserved;
+            private ushort wReserved;
             internal ushort XonLim;
             internal ushort XoffLim;
             internal byte ByteSize;
-            internal Parity Parity;
-            internal StopBits StopBits;
+            // Win32 codes, one byte each: parity 0 none, 1 odd, 2 even; stop bits 0 one, 2 two.
+            internal byte Parity;
+            internal byte StopBits;
             internal char XonChar;
             internal char XoffChar;
             internal char ErrorChar;
             internal char EofChar;
             internal char EvtChar;
-            private uint wReserved1;
+            private ushort wReserved1;
 
             private static readonly int fBinary;
             private static readonly int fParity;
@@ -295,7 +296,7 @@ namespace USB_Application
 
         private string COMPort;
         private SerialPort SP;
-        private int retrys;
+        private int retrys = 10;
 
         #region  import
         [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
@@ -331,7 +332,7 @@ namespace USB_Application
 
         /// <summary>
         /// Unlike the other constructor, this one turns on RTS handshaking. retrys keeps its
-        /// default of 0.
+        /// default of 10.
         /// </summary>
         public SerialController(string COMPort)
         {
@@ -385,10 +386,10 @@ namespace USB_Application
         public bool open()
         {
             int i = 0;
-            // A fixed ten attempts, 500 ms apart. Returns true as soon as Open succeeds. Returns
-            // false once all attempts fail, about 5 seconds later, since the pause also follows
-            // the last attempt.
-            while (i < 10)
+            // retrys attempts (ten by default), 500 ms apart. Returns true as soon as Open
+            // succeeds. Returns false once all attempts fail, about 5 seconds later with ten, since
+            // the pause also follows the last attempt.
+            while (i < retrys)
             {
                 try
                 {
@@ -437,10 +438,14 @@ namespace USB_Application
             // COM port admits one open handle, so this fails while SP holds the same port open.
             IntPtr h = CreateFile("\\\\.\\" + COMPort, System.IO.FileAccess.Write, FileShare.None, IntPtr.Zero, FileMode.Open, FileOptions.None, IntPtr.Zero);
 
-            // Only RTS and baud rate are set. Every other DCB field stays zero.
+            // Length, binary mode, RTS, baud rate and byte size are set. Every other DCB field stays
+            // zero: no parity, one stop bit.
             Dcb lpDCB = new Dcb();
+            lpDCB.DCBLength = (uint)Marshal.SizeOf(typeof(Dcb));
+            lpDCB.Binary = true;
             lpDCB.RtsControl = SerialController.RtsControl.Enable;
             lpDCB.BaudRate = 9600;
+            lpDCB.ByteSize = 8;
 
             bool bOK = SetCommState(h.ToInt32(), ref lpDCB);
             // The handle is closed before returning on this path too.
