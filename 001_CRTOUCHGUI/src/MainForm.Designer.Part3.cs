@@ -5,8 +5,6 @@ namespace CRTOUCH_GUI {
     using System.Drawing;
     using System.Windows.Forms;
 
-    // [USBM]
-
     public partial class MainForm : System.Windows.Forms.Form {
         #region Initialization
         /// <summary>
