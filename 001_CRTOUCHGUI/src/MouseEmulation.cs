@@ -107,13 +107,9 @@ namespace CRTOUCH_GUI
             int temp_xcoordinate_2 = 0;
             int temp_ycoordinate_2 = 0;
             byte AUTO_3_TOUCH_SCAN = 0;
-            Point ul;
             // Relative tracking starts from the current cursor position.
-            ul = Cursor.Position;
-            X_CrTouchCoordinate = ul.X;
-            Point u2;
-            u2 = Cursor.Position;
-            Y_CrTouchCoordinate = u2.Y;
+            X_CrTouchCoordinate = Cursor.Position.X;
+            Y_CrTouchCoordinate = Cursor.Position.Y;
             int TimerHoldCounter = 0;
 
             int TimerLeftUpCounter = 0;
@@ -133,12 +129,12 @@ namespace CRTOUCH_GUI
                 return;
             }
 
-            Protocol.ReadRegister((byte)MemoryMap.ConfigurationReg.Address, MemoryMap.ConfigurationReg.Size);
+            Protocol.ReadRegister(MemoryMap.ConfigurationReg.Address, MemoryMap.ConfigurationReg.Size);
             // WaitLongAnswer is polled until it reports an address error, size error, timeout or a
             // complete frame. Any other status means the answer is still arriving.
             do
             {
-                Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.ConfigurationReg.Address, (byte)MemoryMap.ConfigurationReg.Size, ref MOUSE_DATA);
+                Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.ConfigurationReg.Address, MemoryMap.ConfigurationReg.Size, ref MOUSE_DATA);
                 if (Thread_Mouse.CancellationPending == true)
                 {
                     Protocol.ClearFlags();
@@ -158,10 +154,10 @@ namespace CRTOUCH_GUI
             }
             MemoryMap.ConfigurationReg.Data = MOUSE_DATA[0];
 
-            Protocol.ReadRegister((byte)MemoryMap.HorResolution.Address, 4);
+            Protocol.ReadRegister(MemoryMap.HorResolution.Address, 4);
             do
             {
-                Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.HorResolution.Address, (byte)4, ref MOUSE_DATA);
+                Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.HorResolution.Address, 4, ref MOUSE_DATA);
                 if (Thread_Mouse.CancellationPending == true)
                 {
                     Protocol.ClearFlags();
@@ -179,8 +175,8 @@ namespace CRTOUCH_GUI
                 return;
             }
             // Resolutions are big-endian 16-bit values, e.g. bytes 0x03, 0x20 give 800.
-            MemoryMap.HorResolution.Data = (((int)MOUSE_DATA[0]) << 8) | ((int)MOUSE_DATA[1]);
-            MemoryMap.VertResolution.Data = (((int)MOUSE_DATA[2]) << 8) | ((int)MOUSE_DATA[3]);
+            MemoryMap.HorResolution.Data = (MOUSE_DATA[0] << 8) | MOUSE_DATA[1];
+            MemoryMap.VertResolution.Data = (MOUSE_DATA[2] << 8) | MOUSE_DATA[3];
 
             // With auto refresh on, every status block is read each pass; otherwise only the
             // coordinate block and the electrode status are read.
@@ -188,10 +184,10 @@ namespace CRTOUCH_GUI
             {
                 if ((MouseBoxesFlags & AUTO_REFRESH_ENABLE) != 0)
                 {
-                    Protocol.ReadRegister((byte)MemoryMap.StatusError.Address, 13);
+                    Protocol.ReadRegister(MemoryMap.StatusError.Address, 13);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.StatusError.Address, 13, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.StatusError.Address, 13, ref MOUSE_DATA);
                     }
                     while ((Protocol_Status != CommunicationProtocol.ADDR_ERROR) && (Protocol_Status != CommunicationProtocol.SIZE_ERROR) && (Protocol_Status != CommunicationProtocol.TIMEOUT_ELAPSED) && (Thread_Mouse.CancellationPending != true) && (Protocol_Status != CommunicationProtocol.FRAME_OK));
                     // A failed read skips the rest of the pass, so click, scroll and cursor logic
@@ -202,23 +198,23 @@ namespace CRTOUCH_GUI
                     MemoryMap.StatusError.Data = MOUSE_DATA[0];
                     MemoryMap.StatusReg1.Data = MOUSE_DATA[1];
                     MemoryMap.StatusReg2.Data = MOUSE_DATA[2];
-                    MemoryMap.XCoordinate.Data = (((int)MOUSE_DATA[3]) << 8) | ((int)MOUSE_DATA[4]);
-                    MemoryMap.YCoordinate.Data = (((int)MOUSE_DATA[5]) << 8) | ((int)MOUSE_DATA[6]);
+                    MemoryMap.XCoordinate.Data = (MOUSE_DATA[3] << 8) | MOUSE_DATA[4];
+                    MemoryMap.YCoordinate.Data = (MOUSE_DATA[5] << 8) | MOUSE_DATA[6];
                     // Pressure is read only when bit 7 of the configuration register is set;
                     // otherwise it is set to 0xFFFF.
                     if ((MemoryMap.ConfigurationReg.Data & 0x80) != 0)
                     {
-                        MemoryMap.Pressure.Data = (((int)MOUSE_DATA[7]) << 8) | ((int)MOUSE_DATA[8]);
+                        MemoryMap.Pressure.Data = (MOUSE_DATA[7] << 8) | MOUSE_DATA[8];
                     }
                     else
                     {
                         MemoryMap.Pressure.Data = 0xFFFF;
                     }
 
-                    Protocol.ReadRegister((byte)MemoryMap.FifoStatus.Address, 7);
+                    Protocol.ReadRegister(MemoryMap.FifoStatus.Address, 7);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.FifoStatus.Address, 7, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.FifoStatus.Address, 7, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -229,22 +225,22 @@ namespace CRTOUCH_GUI
                     if (Protocol_Status != CommunicationProtocol.FRAME_OK)
                         continue;
                     MemoryMap.FifoStatus.Data = MOUSE_DATA[0];
-                    MemoryMap.FifoXCoordinate.Data = (((int)MOUSE_DATA[1]) << 8) | ((int)MOUSE_DATA[2]);
-                    MemoryMap.FifoYCoordinate.Data = (((int)MOUSE_DATA[3]) << 8) | ((int)MOUSE_DATA[4]);
+                    MemoryMap.FifoXCoordinate.Data = (MOUSE_DATA[1] << 8) | MOUSE_DATA[2];
+                    MemoryMap.FifoYCoordinate.Data = (MOUSE_DATA[3] << 8) | MOUSE_DATA[4];
                     // Same bit 7 rule as the live pressure above.
                     if ((MemoryMap.ConfigurationReg.Data & 0x80) != 0)
                     {
-                        MemoryMap.FifoPressure.Data = (((int)MOUSE_DATA[5]) << 8) | ((int)MOUSE_DATA[6]);
+                        MemoryMap.FifoPressure.Data = (MOUSE_DATA[5] << 8) | MOUSE_DATA[6];
                     }
                     else
                     {
                         MemoryMap.FifoPressure.Data = 0xFFFF;
                     }
 
-                    Protocol.ReadRegister((byte)MemoryMap.SlideDisplacement.Address, 14);
+                    Protocol.ReadRegister(MemoryMap.SlideDisplacement.Address, 14);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.SlideDisplacement.Address, 14, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.SlideDisplacement.Address, 14, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -256,16 +252,16 @@ namespace CRTOUCH_GUI
                         continue;
                     MemoryMap.SlideDisplacement.Data = MOUSE_DATA[0];
                     // The angle byte is doubled, e.g. 45 becomes 90, giving a range of 0 to 510.
-                    MemoryMap.RotateAngle.Data = ((int)MOUSE_DATA[1]) * 2;
+                    MemoryMap.RotateAngle.Data = MOUSE_DATA[1] * 2;
                     MemoryMap.ZoomSize.Data = MOUSE_DATA[2];
                     // 0x20 and 0x21 are bytes 12 and 13 of the block from 0x14.
                     MemoryMap.ElectrodeStatus.Data = MOUSE_DATA[12];
                     MemoryMap.TouchFaults.Data = MOUSE_DATA[13];
 
-                    Protocol.ReadRegister((byte)MemoryMap.DynamicStatus.Address, 13);
+                    Protocol.ReadRegister(MemoryMap.DynamicStatus.Address, 13);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.DynamicStatus.Address, 13, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.DynamicStatus.Address, 13, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -278,10 +274,10 @@ namespace CRTOUCH_GUI
                     MemoryMap.DynamicStatus.Data = MOUSE_DATA[0];
                     MemoryMap.StaticStatus.Data = MOUSE_DATA[1];
 
-                    Protocol.ReadRegister((byte)MemoryMap.ElectrodesFifo.Address, (byte)MemoryMap.ElectrodesFifo.Size);
+                    Protocol.ReadRegister(MemoryMap.ElectrodesFifo.Address, MemoryMap.ElectrodesFifo.Size);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.ElectrodesFifo.Address, (byte)MemoryMap.ElectrodesFifo.Size, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.ElectrodesFifo.Address, MemoryMap.ElectrodesFifo.Size, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -295,10 +291,10 @@ namespace CRTOUCH_GUI
                 }
                 else
                 {
-                    Protocol.ReadRegister((byte)MemoryMap.StatusReg1.Address, 13);
+                    Protocol.ReadRegister(MemoryMap.StatusReg1.Address, 13);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.StatusReg1.Address, 13, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.StatusReg1.Address, 13, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -310,13 +306,13 @@ namespace CRTOUCH_GUI
                         continue;
                     MemoryMap.StatusReg1.Data = MOUSE_DATA[0];
                     MemoryMap.StatusReg2.Data = MOUSE_DATA[1];
-                    MemoryMap.XCoordinate.Data = (((int)MOUSE_DATA[2]) << 8) | ((int)MOUSE_DATA[3]);
-                    MemoryMap.YCoordinate.Data = (((int)MOUSE_DATA[4]) << 8) | ((int)MOUSE_DATA[5]);
+                    MemoryMap.XCoordinate.Data = (MOUSE_DATA[2] << 8) | MOUSE_DATA[3];
+                    MemoryMap.YCoordinate.Data = (MOUSE_DATA[4] << 8) | MOUSE_DATA[5];
 
-                    Protocol.ReadRegister((byte)MemoryMap.ElectrodeStatus.Address, 13);
+                    Protocol.ReadRegister(MemoryMap.ElectrodeStatus.Address, 13);
                     do
                     {
-                        Protocol_Status = Protocol.WaitLongAnswer((byte)MemoryMap.ElectrodeStatus.Address, 13, ref MOUSE_DATA);
+                        Protocol_Status = Protocol.WaitLongAnswer(MemoryMap.ElectrodeStatus.Address, 13, ref MOUSE_DATA);
                         if ((Protocol_Status == CommunicationProtocol.ADDR_ERROR) || (Protocol_Status == CommunicationProtocol.SIZE_ERROR) || (Protocol_Status == CommunicationProtocol.TIMEOUT_ELAPSED) || (Thread_Mouse.CancellationPending == true))
                         {
                             Protocol.ClearFlags();
@@ -339,12 +335,8 @@ namespace CRTOUCH_GUI
                     // nothing. The wheel step repeats on every poll while the condition holds.
                     if (((MemoryMap.StatusReg2.Data & ((1 << 2) | (1 << 3))) == (1 << 3)) && ((MemoryMap.XCoordinate.Data) >= (MemoryMap.HorResolution.Data - ((MemoryMap.HorResolution.Data * 10) / 100))))
                     {
-                        Point uil;
-                        uil = Cursor.Position;
-                        temp_xcoordinate = uil.X;
-                        Point ui2;
-                        ui2 = Cursor.Position;
-                        temp_ycoordinate = ui2.Y;
+                        temp_xcoordinate = Cursor.Position.X;
+                        temp_ycoordinate = Cursor.Position.Y;
                         // Without a move flag dx and dy do not move the cursor. cButtons carries
                         // the wheel amount.
                         mouse_event(MOUSEEVENTF_WHEEL, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 100, 0);
@@ -355,12 +347,8 @@ namespace CRTOUCH_GUI
 
                     else if (((MemoryMap.StatusReg2.Data & ((1 << 2) | (1 << 3))) == ((1 << 2) | (1 << 3))) && ((MemoryMap.XCoordinate.Data) >= (MemoryMap.HorResolution.Data - ((MemoryMap.HorResolution.Data * 10) / 100))))
                     {
-                        Point ui3;
-                        ui3 = Cursor.Position;
-                        temp_xcoordinate = ui3.X;
-                        Point ui4;
-                        ui4 = Cursor.Position;
-                        temp_ycoordinate = ui4.Y;
+                        temp_xcoordinate = Cursor.Position.X;
+                        temp_ycoordinate = Cursor.Position.Y;
                         mouse_event(MOUSEEVENTF_WHEEL, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), -100, 0);
                         ActionMake = ActionMake | (1 << 2);
                     }
@@ -379,12 +367,8 @@ namespace CRTOUCH_GUI
                     // held so later polls do not repeat it.
                     if ((ActionMake & (1 << 0)) == 0)
                     {
-                        Point ui5;
-                        ui5 = Cursor.Position;
-                        X_CrTouchCoordinate = ui5.X;
-                        Point ui6;
-                        ui6 = Cursor.Position;
-                        Y_CrTouchCoordinate = ui6.Y;
+                        X_CrTouchCoordinate = Cursor.Position.X;
+                        Y_CrTouchCoordinate = Cursor.Position.Y;
                         mouse_event(MOUSEEVENTF_LEFTDOWN, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
                         ActionMake = ActionMake | (1 << 0);
                     }
@@ -401,12 +385,8 @@ namespace CRTOUCH_GUI
                         {
                             TimerLeftUpCounter = 0;
                             ActionMake = ActionMake & (~(1 << 0));
-                            Point ui7;
-                            ui7 = Cursor.Position;
-                            X_CrTouchCoordinate = ui7.X;
-                            Point ui8;
-                            ui8 = Cursor.Position;
-                            Y_CrTouchCoordinate = ui8.Y;
+                            X_CrTouchCoordinate = Cursor.Position.X;
+                            Y_CrTouchCoordinate = Cursor.Position.Y;
                             mouse_event(MOUSEEVENTF_LEFTUP, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
                         }
                     }
@@ -419,12 +399,8 @@ namespace CRTOUCH_GUI
                 {
                     if ((ActionMake & (1 << 1)) == 0)
                     {
-                        Point ui9;
-                        ui9 = Cursor.Position;
-                        X_CrTouchCoordinate = ui9.X;
-                        Point ua0;
-                        ua0 = Cursor.Position;
-                        Y_CrTouchCoordinate = ua0.Y;
+                        X_CrTouchCoordinate = Cursor.Position.X;
+                        Y_CrTouchCoordinate = Cursor.Position.Y;
                         mouse_event(MOUSEEVENTF_RIGHTDOWN, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
                         mouse_event(MOUSEEVENTF_RIGHTUP, ((uint)X_CrTouchCoordinate), ((uint)Y_CrTouchCoordinate), 0, 0);
                         ActionMake = ActionMake | (1 << 1);
@@ -545,12 +521,8 @@ namespace CRTOUCH_GUI
                                 {
                                     if (Timer2Cnt <= 50)
                                     {
-                                        Point uih;
-                                        uih = Cursor.Position;
-                                        temp_xcoordinate = uih.X;
-                                        Point uii;
-                                        uii = Cursor.Position;
-                                        temp_ycoordinate = uii.Y;
+                                        temp_xcoordinate = Cursor.Position.X;
+                                        temp_ycoordinate = Cursor.Position.Y;
                                         mouse_event(MOUSEEVENTF_LEFTDOWN, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
                                         // The short pause keeps the down and up as two separate
                                         // events.
@@ -559,16 +531,12 @@ namespace CRTOUCH_GUI
                                         // Setting bit 0 here also makes the left-release branch
                                         // above count polls without electrode 0. After ten of them
                                         // it sends a further LEFTUP.
-                                        ActionMake = ActionMake | (int)(1 << 0);
+                                        ActionMake = ActionMake | (1 << 0);
                                     }
                                     else if (Timer2Cnt >= 150)
                                     {
-                                        Point uil;
-                                        uil = Cursor.Position;
-                                        temp_xcoordinate = uil.X;
-                                        Point ui2;
-                                        ui2 = Cursor.Position;
-                                        temp_ycoordinate = ui2.Y;
+                                        temp_xcoordinate = Cursor.Position.X;
+                                        temp_ycoordinate = Cursor.Position.Y;
                                         mouse_event(MOUSEEVENTF_RIGHTDOWN, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
                                         Thread.Sleep(1);
                                         mouse_event(MOUSEEVENTF_RIGHTUP, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
@@ -586,22 +554,16 @@ namespace CRTOUCH_GUI
                                 {
                                     if (Timer2Cnt <= 50)
                                     {
-                                        Point ui3;
-                                        ui3 = Cursor.Position;
-                                        temp_xcoordinate = ui3.X;
-                                        Point ui4;
-                                        ui4 = Cursor.Position;
-                                        temp_ycoordinate = ui4.Y;
+                                        temp_xcoordinate = Cursor.Position.X;
+                                        temp_ycoordinate = Cursor.Position.Y;
                                         mouse_event(MOUSEEVENTF_LEFTDOWN, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
                                         Thread.Sleep(1);
                                         mouse_event(MOUSEEVENTF_LEFTUP, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
-                                        ActionMake = ActionMake | (int)(1 << 0);
+                                        ActionMake = ActionMake | (1 << 0);
                                     }
                                     else if (Timer2Cnt >= 150)
                                     {
-                                        Point ui5;
-                                        ui5 = Cursor.Position;
-                                        temp_xcoordinate = ui5.X;
+                                        temp_xcoordinate = Cursor.Position.X;
                                         temp_ycoordinate = Cursor.Position.Y;
                                         mouse_event(MOUSEEVENTF_RIGHTDOWN, ((uint)temp_xcoordinate), ((uint)temp_ycoordinate), 0, 0);
                                         Thread.Sleep(1);
