@@ -1,6 +1,6 @@
 /* Stand-in for the four kernel32.dll calls that SerialController.IOCTLLoader makes
  * (CreateFile, SetCommState, DeviceIoControl, CloseHandle), doing their work on a POSIX
- * serial port. Mono reaches it through the dllmap in 002_USBApplication's App.config; the
+ * serial port. Mono reaches it through the dllmap in USB_Application's App.config; the
  * library must lie on LD_LIBRARY_PATH. */
 #include <fcntl.h>
 #include <stdint.h>

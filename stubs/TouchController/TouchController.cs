@@ -1,4 +1,4 @@
-// Stand-in for the touch controller that 001_CRTOUCHGUI configures: no hardware is here. It holds
+// Stand-in for the touch controller that CRTOUCH_GUI configures: no hardware is here. It holds
 // the register map 0x00 to 0x70 with MemoryMap's addresses and sizes (read from MemoryMap itself)
 // and answers on the far end of a pseudo-terminal pair in the frame format documented at the top
 // of CommunicationProtocol. Once its port is open it says so, then prints each frame received

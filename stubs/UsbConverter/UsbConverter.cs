@@ -1,4 +1,4 @@
-// Stand-in for the USB-serial converter that 002_USBApplication configures: no hardware is here.
+// Stand-in for the USB-serial converter that USB_Application configures: no hardware is here.
 // It answers FormUSB's frames on the far end of a pseudo-terminal pair, from FrameBuilder's
 // layout: [command][frame][length or status][payload]. Success is [command][frame][0x00], an
 // error [command][frame][0x01][code]. Once its port is open it says so, then prints each frame
